@@ -1,0 +1,69 @@
+namespace NorroRo.Api {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlType(Namespace = "http://norroro.net/ATWS/v1_6/")]
+    public class ClassificationIcon : Entity {
+
+        private object activeField;
+
+        private object descriptionField;
+
+        private object nameField;
+
+        private object relativeUrlField;
+
+        private object systemField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public object Active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public object Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public object Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public object RelativeUrl {
+            get {
+                return this.relativeUrlField;
+            }
+            set {
+                this.relativeUrlField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public object System {
+            get {
+                return this.systemField;
+            }
+            set {
+                this.systemField = value;
+            }
+        }
+    }
+}

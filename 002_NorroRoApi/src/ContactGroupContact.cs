@@ -1,0 +1,43 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.ServiceModel.Channels;
+using System.Xml;
+using System.Xml.Serialization;
+namespace NorroRo.Api {
+    using System.Xml.Serialization;
+    
+    
+	[XmlType(Namespace = "http://norroro.net/ATWS/v1_6/")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    public class ContactGroupContact : Entity {
+        
+        private object contactGroupIDField;
+
+        private object contactIDField;
+
+        [XmlElement(Order=0)]
+        public object ContactGroupID {
+            get {
+                return this.contactGroupIDField;
+            }
+            set {
+                this.contactGroupIDField = value;
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public object ContactID {
+            get {
+                return this.contactIDField;
+            }
+            set {
+                this.contactIDField = value;
+            }
+        }
+    }
+}
