@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using QBFC7Lib;
-using QuickBooksSync.Controller;
 using QuickBooksSync.Helpers;
 using QuickBooksSync.Objects;
 using RestSharp;

@@ -5,8 +5,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Xml.Serialization;
 using NorroRo.Api.Helpers;
-using NorroRo.Api.Custom;
-using NorroRo.Api.Entities;
 using NorroRo.Api.Helpers.NorroRoAPIService;
 
 // ReSharper disable once CheckNamespace

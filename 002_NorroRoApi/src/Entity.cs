@@ -1,0 +1,186 @@
+using System.Xml.Serialization;
+
+namespace NorroRo.Api
+{
+    /// <summary>
+    /// Base of every entity of the service. Results come back as Entity elements whose xsi:type
+    /// names the subclass, so each subclass is listed here for the serializer.
+    /// </summary>
+    [XmlInclude(typeof(Account))]
+    [XmlInclude(typeof(AccountAlert))]
+    [XmlInclude(typeof(AccountLocation))]
+    [XmlInclude(typeof(AccountNote))]
+    [XmlInclude(typeof(AccountPhysicalLocation))]
+    [XmlInclude(typeof(AccountTeam))]
+    [XmlInclude(typeof(AccountToDo))]
+    [XmlInclude(typeof(AccountWebhook))]
+    [XmlInclude(typeof(AccountWebhookExcludedResource))]
+    [XmlInclude(typeof(AccountWebhookField))]
+    [XmlInclude(typeof(AccountWebhookUdfField))]
+    [XmlInclude(typeof(ActionType))]
+    [XmlInclude(typeof(AdditionalInvoiceFieldValue))]
+    [XmlInclude(typeof(AllocationCode))]
+    [XmlInclude(typeof(Appointment))]
+    [XmlInclude(typeof(AttachmentInfo))]
+    [XmlInclude(typeof(BillingItem))]
+    [XmlInclude(typeof(BillingItemApprovalLevel))]
+    [XmlInclude(typeof(BusinessDivision))]
+    [XmlInclude(typeof(BusinessDivisionSubdivision))]
+    [XmlInclude(typeof(BusinessDivisionSubdivisionResource))]
+    [XmlInclude(typeof(BusinessLocation))]
+    [XmlInclude(typeof(BusinessSubdivision))]
+    [XmlInclude(typeof(ChangeOrderCost))]
+    [XmlInclude(typeof(ChangeRequestLink))]
+    [XmlInclude(typeof(ChecklistLibrary))]
+    [XmlInclude(typeof(ChecklistLibraryChecklistItem))]
+    [XmlInclude(typeof(ClassificationIcon))]
+    [XmlInclude(typeof(ClientPortalUser))]
+    [XmlInclude(typeof(ComanagedAssociation))]
+    [XmlInclude(typeof(Contact))]
+    [XmlInclude(typeof(ContactBillingProductAssociation))]
+    [XmlInclude(typeof(ContactGroup))]
+    [XmlInclude(typeof(ContactGroupContact))]
+    [XmlInclude(typeof(ContactWebhook))]
+    [XmlInclude(typeof(ContactWebhookExcludedResource))]
+    [XmlInclude(typeof(ContactWebhookField))]
+    [XmlInclude(typeof(Contract))]
+    [XmlInclude(typeof(ContractBillingRule))]
+    [XmlInclude(typeof(ContractCost))]
+    [XmlInclude(typeof(ContractExclusionAllocationCode))]
+    [XmlInclude(typeof(ContractExclusionRole))]
+    [XmlInclude(typeof(ContractExclusionSet))]
+    [XmlInclude(typeof(ContractExclusionSetExcludedRole))]
+    [XmlInclude(typeof(ContractExclusionSetExcludedWorkType))]
+    [XmlInclude(typeof(ContractNote))]
+    [XmlInclude(typeof(ContractService))]
+    [XmlInclude(typeof(ContractServiceBundle))]
+    [XmlInclude(typeof(Country))]
+    [XmlInclude(typeof(Currency))]
+    [XmlInclude(typeof(Department))]
+    [XmlInclude(typeof(ExpenseItem))]
+    [XmlInclude(typeof(ExpenseReport))]
+    [XmlInclude(typeof(Holiday))]
+    [XmlInclude(typeof(HolidaySet))]
+    [XmlInclude(typeof(InstalledProduct))]
+    [XmlInclude(typeof(InstalledProductBillingProductAssociation))]
+    [XmlInclude(typeof(InstalledProductNote))]
+    [XmlInclude(typeof(InstalledProductType))]
+    [XmlInclude(typeof(InstalledProductTypeUdfAssociation))]
+    [XmlInclude(typeof(InternalLocation))]
+    [XmlInclude(typeof(InventoryItem))]
+    [XmlInclude(typeof(InventoryItemSerialNumber))]
+    [XmlInclude(typeof(InventoryLocation))]
+    [XmlInclude(typeof(InventoryTransfer))]
+    [XmlInclude(typeof(Invoice))]
+    [XmlInclude(typeof(InvoiceTemplate))]
+    [XmlInclude(typeof(NotificationHistory))]
+    [XmlInclude(typeof(Opportunity))]
+    [XmlInclude(typeof(PaymentTerm))]
+    [XmlInclude(typeof(Phase))]
+    [XmlInclude(typeof(PriceListMaterialCode))]
+    [XmlInclude(typeof(PriceListProduct))]
+    [XmlInclude(typeof(PriceListProductTier))]
+    [XmlInclude(typeof(PriceListRole))]
+    [XmlInclude(typeof(PriceListService))]
+    [XmlInclude(typeof(PriceListServiceBundle))]
+    [XmlInclude(typeof(PriceListWorkTypeModifier))]
+    [XmlInclude(typeof(Product))]
+    [XmlInclude(typeof(ProductTier))]
+    [XmlInclude(typeof(ProductVendor))]
+    [XmlInclude(typeof(Project))]
+    [XmlInclude(typeof(ProjectCost))]
+    [XmlInclude(typeof(ProjectNote))]
+    [XmlInclude(typeof(PurchaseApproval))]
+    [XmlInclude(typeof(PurchaseOrder))]
+    [XmlInclude(typeof(PurchaseOrderItem))]
+    [XmlInclude(typeof(PurchaseOrderReceive))]
+    [XmlInclude(typeof(Quote))]
+    [XmlInclude(typeof(QuoteItem))]
+    [XmlInclude(typeof(QuoteLocation))]
+    [XmlInclude(typeof(QuoteTemplate))]
+    [XmlInclude(typeof(Resource))]
+    [XmlInclude(typeof(ResourceRole))]
+    [XmlInclude(typeof(ResourceRoleDepartment))]
+    [XmlInclude(typeof(ResourceRoleQueue))]
+    [XmlInclude(typeof(ResourceServiceDeskRole))]
+    [XmlInclude(typeof(ResourceSkill))]
+    [XmlInclude(typeof(Role))]
+    [XmlInclude(typeof(SalesOrder))]
+    [XmlInclude(typeof(Service))]
+    [XmlInclude(typeof(ServiceBundle))]
+    [XmlInclude(typeof(ServiceBundleService))]
+    [XmlInclude(typeof(ServiceCall))]
+    [XmlInclude(typeof(ServiceCallTask))]
+    [XmlInclude(typeof(ServiceCallTaskResource))]
+    [XmlInclude(typeof(ServiceCallTicket))]
+    [XmlInclude(typeof(ServiceCallTicketResource))]
+    [XmlInclude(typeof(ServiceLevelAgreementResults))]
+    [XmlInclude(typeof(ShippingType))]
+    [XmlInclude(typeof(Skill))]
+    [XmlInclude(typeof(Subscription))]
+    [XmlInclude(typeof(SubscriptionPeriod))]
+    [XmlInclude(typeof(Survey))]
+    [XmlInclude(typeof(SurveyResults))]
+    [XmlInclude(typeof(Task))]
+    [XmlInclude(typeof(TaskNote))]
+    [XmlInclude(typeof(TaskPredecessor))]
+    [XmlInclude(typeof(TaskSecondaryResource))]
+    [XmlInclude(typeof(Tax))]
+    [XmlInclude(typeof(TaxCategory))]
+    [XmlInclude(typeof(TaxRegion))]
+    [XmlInclude(typeof(Ticket))]
+    [XmlInclude(typeof(TicketAdditionalContact))]
+    [XmlInclude(typeof(TicketAdditionalInstalledProduct))]
+    [XmlInclude(typeof(TicketCategory))]
+    [XmlInclude(typeof(TicketCategoryFieldDefaults))]
+    [XmlInclude(typeof(TicketChangeRequestApproval))]
+    [XmlInclude(typeof(TicketChecklistItem))]
+    [XmlInclude(typeof(TicketChecklistLibrary))]
+    [XmlInclude(typeof(TicketCost))]
+    [XmlInclude(typeof(TicketHistory))]
+    [XmlInclude(typeof(TicketNote))]
+    [XmlInclude(typeof(TicketSecondaryResource))]
+    [XmlInclude(typeof(TimeEntry))]
+    [XmlInclude(typeof(UserDefinedFieldDefinition))]
+    [XmlInclude(typeof(UserDefinedFieldListItem))]
+    [XmlInclude(typeof(WorkTypeModifier))]
+    [XmlType(Namespace = "http://norroro.net/ATWS/v1_6/")]
+    public class Entity
+    {
+        [XmlElement(Order = 0)]
+        public long id { get; set; }
+    }
+
+    [XmlType(Namespace = "http://norroro.net/ATWS/v1_6/")]
+    public class ATWSResponse
+    {
+        [XmlElement(Order = 0)]
+        public int ReturnCode { get; set; }
+
+        [XmlArray(Order = 1)]
+        public Entity[] EntityResults { get; set; }
+
+        [XmlArray(Order = 2)]
+        public ATWSError[] Errors { get; set; }
+    }
+
+    [XmlType(Namespace = "http://norroro.net/ATWS/v1_6/")]
+    public class Field
+    {
+        [XmlElement(Order = 0)]
+        public string Label { get; set; }
+
+        [XmlArray(Order = 1)]
+        public PickListValue[] PicklistValues { get; set; }
+    }
+
+    [XmlType(Namespace = "http://norroro.net/ATWS/v1_6/")]
+    public class PickListValue
+    {
+        [XmlElement(Order = 0)]
+        public string Value { get; set; }
+
+        [XmlElement(Order = 1)]
+        public string Label { get; set; }
+    }
+}
