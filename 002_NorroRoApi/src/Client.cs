@@ -40,17 +40,32 @@ namespace NorroRo.Api
 
         public Task<IEnumerable<Entity>> QueryAsync(string queryXml)
         {
-            return System.Threading.Tasks.Task.Run(() => Results(service.query(new queryRequest(header, queryXml)).queryResult));
+            return Call(() => Results(service.query(new queryRequest(header, queryXml)).queryResult));
         }
 
         public Task<GetFieldInfoResponse> GetFieldInfoAsync(string entityName)
         {
-            return System.Threading.Tasks.Task.Run(() => service.GetFieldInfo(new GetFieldInfoRequest(header, entityName)));
+            return Call(() => service.GetFieldInfo(new GetFieldInfoRequest(header, entityName)));
         }
 
         public Task<IEnumerable<Entity>> UpdateAsync(Entity entity)
         {
-            return System.Threading.Tasks.Task.Run(() => Results(service.update(new updateRequest(header, new[] { entity })).updateResult));
+            return Call(() => Results(service.update(new updateRequest(header, new[] { entity })).updateResult));
+        }
+
+        /// <summary>
+        /// Runs a call on the thread pool, one at a time: Mono's WCF client is not safe for
+        /// concurrent calls on a channel.
+        /// </summary>
+        private Task<T> Call<T>(Func<T> call)
+        {
+            return System.Threading.Tasks.Task.Run(() =>
+            {
+                lock (service)
+                {
+                    return call();
+                }
+            });
         }
 
         /// <summary>
