@@ -14,7 +14,7 @@ dotnet build NorroroReckonSync.slnx -nologo -v q
 runner=$(find ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48 -name xunit.console.exe)
 results=$(mktemp)
 status=0
-MONO_IOMAP=all timeout 1500 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -xml "$results" || status=$?
+MONO_IOMAP=all timeout 1500 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -xml "$results" || status=$?
 python3 - "$results" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")

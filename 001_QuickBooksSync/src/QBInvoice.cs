@@ -425,7 +425,7 @@ namespace QuickBooksSync
                 // The last name is whatever follows the first comma-separated part, trimmed. For
                 // "Smith, John" the first name is "Smith" and the last name is "John"; with no
                 // comma the last name is empty.
-                var lastName = customer.AccountName.ToString().Substring(firstName.Length).Trim();
+                var lastName = customer.AccountName.ToString().Substring(firstName.Length).TrimStart(',').Trim();
                 var custSearch = QBCustomer.GetCustomer(firstName.ToLower(), lastName);
                 if (custSearch != null)
                     custQBName = custSearch.FullName.GetValue();

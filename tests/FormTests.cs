@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using NorroRo.Api;
+using QuickBooksSync;
+using Xunit;
+using static Tests.StandIns;
+
+namespace Tests
+{
+    /// <summary>The main form, created as Program creates it once the licence check has passed.</summary>
+    public class FormTests
+    {
+        private static frmMain ShowMainForm(DateTime from, DateTime to)
+        {
+            var form = new frmMain();
+            form.Show();
+            Find<DateTimePicker>(form, "dtFrom").Value = from;
+            Find<DateTimePicker>(form, "dtTo").Value = to;
+            Find<Button>(form, "btnLoad").PerformClick();
+            return form;
+        }
+
+        private static string[] Rows(ListView list, int column)
+        {
+            return list.Items.Cast<ListViewItem>().Select(x => x.SubItems[column].Text).ToArray();
+        }
+
+        [Fact]
+        public void TheMainFormListsTheInvoicesOfARangeAndMapsATypeToAnItem()
+        {
+            using (new StandIns())
+            using (var form = ShowMainForm(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)))
+            {
+                var file = Dir + "Mapping/ItemMapping.xml";
+                var shipped = File.ReadAllText(file);
+                try
+                {
+                    var list = Find<ListView>(form, "lvInvoices");
+                    Assert.Equal(new[] { "1001", "1002" }, Rows(list, 0));
+                    Assert.Equal(new[] { "03/11/2026", "10/11/2026" }, Rows(list, 1));
+                    Assert.Equal(new[] { "Acme Pty Ltd", "Smith, John" }, Rows(list, 2));
+                    Assert.Equal(new[] { "330.00", "110.00" }, Rows(list, 3));
+
+                    Find<ComboBox>(form, "ddlType").SelectedIndex = 1;
+                    When(() => OpenForm<dlgItemMapping>() != null, () =>
+                    {
+                        var dialog = OpenForm<dlgItemMapping>();
+                        Find<ComboBox>(dialog, "ddlQBItem").Text = "Consumables";
+                        Find<Button>(dialog, "btnOK").PerformClick();
+                    });
+                    Find<Button>(form, "btnMap").PerformClick();
+
+                    Assert.Equal("Consumables", ((ItemMapping)ItemMapping.GetItemMapping()["2"]).ItemQB);
+                }
+                finally
+                {
+                    File.WriteAllText(file, shipped);
+                }
+            }
+        }
+
+        /// <summary>Imports the listed invoices through the sync dialog and gives its rows' statuses.</summary>
+        private static string[] Import(frmMain form)
+        {
+            var list = Find<ListView>(form, "lvInvoices");
+            foreach (ListViewItem row in list.Items)
+                row.Checked = true;
+            string[] statuses = null;
+            When(() => OpenForm<dlgSyncProgess>() != null && Find<Label>(OpenForm<dlgSyncProgess>(), "lblTitleExporting").Text == "Completed", () =>
+            {
+                var dialog = OpenForm<dlgSyncProgess>();
+                statuses = Rows(Find<ListView>(dialog, "ListProgress"), 4);
+                Find<Button>(dialog, "btnClose").PerformClick();
+            });
+            Find<Button>(form, "btnImport").PerformClick();
+            return statuses;
+        }
+
+        [Fact]
+        public void ImportCreatesTheInvoicesAndWritesTheirNumbersBack()
+        {
+            using (var stand = new StandIns())
+            using (var form = ShowMainForm(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)))
+            {
+                var log = Application.StartupPath + "/SyncLogs/Sync(" + DateTime.Today.ToString("MM-dd-yyyy") + ").txt";
+                File.Delete(log);
+
+                Assert.Equal(new[] { "Done", "Done" }, Import(form));
+
+                var invoices = stand.Company("InvoiceRet");
+                Assert.Equal(new[] { "Acme Pty Ltd", "J Smith (Hobart)" }, invoices.Select(x => x.Element("CustomerRef").Element("FullName").Value));
+                Assert.Equal(new[] { "Remote Support:220.00", "Travel:110.00" }, invoices[0].Elements("InvoiceLineRet").Select(x => x.Element("ItemRef").Element("FullName").Value + ":" + x.Element("Amount").Value));
+                Assert.Equal(new[] { "Onsite Labour:110.00" }, invoices[1].Elements("InvoiceLineRet").Select(x => x.Element("ItemRef").Element("FullName").Value + ":" + x.Element("Amount").Value));
+                Assert.Equal("12 George St", invoices[0].Element("BillAddress").Element("Addr2").Value);
+
+                var client = new Client("sync@example.com", "secret", "SAMPLE-CODE");
+                Func<string> written = () => string.Join(",", client.QueryAsync("<queryxml><entity>Invoice</entity><query><condition><field>id<expression op=\"lessthan\">603</expression></field></condition></query></queryxml>")
+                    .Result.Select(x => ((Invoice)x).InvoiceNumber));
+                for (int i = 0; i < 50 && written() != "1,2"; i++)
+                    Thread.Sleep(100);
+                Assert.Equal("1,2", written());
+
+                Assert.Equal(new[] { "Failed", "Failed" }, Import(form));
+                Assert.Equal(2, stand.Company("InvoiceRet").Count);
+
+                var lines = File.ReadAllLines(log);
+                Assert.Contains(" Invoice No: 1001 ... DONE.", lines);
+                Assert.Contains(" Invoice No: 1002 ... DONE.", lines);
+                Assert.Equal(2, lines.Count(x => x == " - Invoice already imported"));
+            }
+        }
+    }
+}
