@@ -30,7 +30,7 @@ namespace QuickBooksSync
             catch (Exception ex)
             {
                 Logs.Log.Add(ex);
-                var message = "The licence could not be validated: " + ex.Message;
+                var message = "The licence of this company could not be validated, so the program ends. " + ex.Message;
                 Console.Error.WriteLine(message);
                 MessageBox.Show(message, Constants.cAPP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
