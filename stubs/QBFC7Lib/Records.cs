@@ -178,11 +178,8 @@ namespace QBFC7Lib
         public ITxnDataExt TxnDataExtWithMacro => Node<ITxnDataExt>("TxnDataExtWithMacro");
     }
 
-    public class IDataExtMod : QBNode
+    public class IDataExtMod : IDataExtAdd
     {
-        public QBValue<string> OwnerID => Value<string>("OwnerID");
-        public QBValue<string> DataExtName => Value<string>("DataExtName");
-        public QBValue<string> DataExtValue => Value<string>("DataExtValue");
         public IORListTxn ORListTxn => Same<IORListTxn>();
     }
 
