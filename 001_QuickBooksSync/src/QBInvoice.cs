@@ -422,7 +422,7 @@ namespace QuickBooksSync
             {               
                 // case 1&2
                 var firstName = customer.AccountName.ToString().Split(',').First();
-                // The last name is whatever follows the first comma-separated part, trimmed. For
+                // The last name is whatever follows the first comma, trimmed. For
                 // "Smith, John" the first name is "Smith" and the last name is "John"; with no
                 // comma the last name is empty.
                 var lastName = customer.AccountName.ToString().Substring(firstName.Length).TrimStart(',').Trim();

@@ -44,7 +44,7 @@ namespace QuickBooksSync
             return new Controller(settings.URL, settings.APIKey, settings.APISecret);
         }
 
-        private static void Show(Exception ex)
+        private static void ShowError(Exception ex)
         {
             Logs.Log.Add(ex);
             MessageBox.Show(ex.Message, Constants.cAPP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -60,7 +60,7 @@ namespace QuickBooksSync
             }
             catch (Exception ex)
             {
-                Show(ex);
+                ShowError(ex);
             }
         }
 
@@ -82,7 +82,7 @@ namespace QuickBooksSync
             }
             catch (Exception ex)
             {
-                Show(ex);
+                ShowError(ex);
             }
         }
 
