@@ -29,6 +29,35 @@ namespace Tests
         }
 
         [Fact]
+        public void TheProgramSaysItsLicenceCannotBeValidatedAndEndsWithoutTheMainForm()
+        {
+            using (new StandIns())
+            {
+                var said = new StringWriter();
+                var error = Console.Error;
+                Console.SetError(said);
+                var mainFormShown = false;
+                When(() => OpenForm<Form>() != null, () =>
+                {
+                    mainFormShown = OpenForm<frmMain>() != null;
+                    OpenForm<Form>().Close();
+                });
+                try
+                {
+                    typeof(Constants).Assembly.EntryPoint.Invoke(null, null);
+                }
+                finally
+                {
+                    Console.SetError(error);
+                }
+
+                Assert.StartsWith("The licence of this company could not be validated, so the program ends.", said.ToString());
+                Assert.False(mainFormShown);
+                Assert.Null(OpenForm<frmMain>());
+            }
+        }
+
+        [Fact]
         public void TheMainFormListsTheInvoicesOfARangeAndMapsATypeToAnItem()
         {
             using (new StandIns())
