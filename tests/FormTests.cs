@@ -1,6 +1,8 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using NorroRo.Api;
@@ -36,6 +38,10 @@ namespace Tests
                 var said = new StringWriter();
                 var error = Console.Error;
                 Console.SetError(said);
+                // Under Mono the licence request loads System.Web, whose configuration then takes
+                // the place of this assembly's: it is put back for the tests after this one.
+                var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+                var config = configSystem.GetValue(null);
                 var mainFormShown = false;
                 When(() => OpenForm<Form>() != null, () =>
                 {
@@ -49,6 +55,7 @@ namespace Tests
                 finally
                 {
                     Console.SetError(error);
+                    configSystem.SetValue(null, config);
                 }
 
                 Assert.StartsWith("The licence of this company could not be validated, so the program ends.", said.ToString());

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.Serialization;
@@ -14,6 +15,14 @@ using QuickBooksSync.Objects;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
 
 namespace Tests
 {
@@ -28,9 +37,11 @@ namespace Tests
 
         /// <summary>
         /// Under Mono the runner's app domain has no separator at the end of its base directory, as
-        /// .NET has and the program's paths assume: it is put there.
+        /// .NET has and the program's paths assume: it is put there as this assembly loads, before
+        /// any of the program's types reads it.
         /// </summary>
-        static StandIns()
+        [ModuleInitializer]
+        internal static void EndBaseDirectoryWithSeparator()
         {
             if (!Dir.EndsWith("/"))
             {
@@ -38,6 +49,7 @@ namespace Tests
                 setup.ApplicationBase = Dir = Dir + "/";
             }
         }
+
         private static readonly XNamespace ns = "http://norroro.net/ATWS/v1_6/";
         private static readonly XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
