@@ -165,11 +165,16 @@ namespace QBFC7Lib
         public QBValue<double> PaymentAmount => Value<double>("PaymentAmount");
     }
 
-    public class IDataExtAdd : QBNode
+    /// <summary>The fields that the add and the modify of a data extension share.</summary>
+    public class QBDataExt : QBNode
     {
         public QBValue<string> OwnerID => Value<string>("OwnerID");
         public QBValue<string> DataExtName => Value<string>("DataExtName");
         public QBValue<string> DataExtValue => Value<string>("DataExtValue");
+    }
+
+    public class IDataExtAdd : QBDataExt
+    {
         public IORListTxnWithMacro ORListTxnWithMacro => Same<IORListTxnWithMacro>();
     }
 
@@ -178,7 +183,7 @@ namespace QBFC7Lib
         public ITxnDataExt TxnDataExtWithMacro => Node<ITxnDataExt>("TxnDataExtWithMacro");
     }
 
-    public class IDataExtMod : IDataExtAdd
+    public class IDataExtMod : QBDataExt
     {
         public IORListTxn ORListTxn => Same<IORListTxn>();
     }
