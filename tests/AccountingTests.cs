@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using QuickBooksSync;
@@ -49,7 +50,7 @@ namespace Tests
                 try
                 {
                     File.Delete(file);
-                    new ItemMapping { ItemName = "Labour", ItemQB = "Remote Support" }.Insert();
+                    new ItemMapping { ItemName = "Labour", ItemQB = "Remote Support", ItemType = Item.ItemType.Service }.Save();
                     new ItemMapping { ItemName = "2", ItemQB = "Consumables" }.Insert();
                     new ItemMapping { ItemName = "2", ItemQB = "Hardware:Router" }.Save();
                     new ItemMapping { ItemName = "3", ItemQB = "Travel" }.Save();
@@ -59,11 +60,35 @@ namespace Tests
                     Assert.Equal(new[] { "2", "labour" }, mappings.Keys.Cast<string>().OrderBy(x => x));
                     Assert.Equal("Hardware:Router", ((ItemMapping)mappings["2"]).ItemQB);
                     Assert.Equal("Remote Support", ((ItemMapping)mappings["labour"]).ItemQB);
+                    Assert.Equal(Item.ItemType.Service, ((ItemMapping)mappings["labour"]).ItemType);
                 }
                 finally
                 {
                     File.WriteAllText(file, shipped);
                 }
+            }
+        }
+
+        [Fact]
+        public void AnAddLeavesAnUnreadableStoreAsItIs()
+        {
+            var dir = StandIns.Dir + "Settings/";
+            var unreadable = "<ItemMap><Product>";
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(dir + "WooProducts.xml", unreadable);
+            File.WriteAllText(dir + "Invoices.xml", unreadable);
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => new WooProducts().Add(new WooProducts.WooProductMappingClass { ProductId = 7 }));
+                Assert.ThrowsAny<Exception>(() => new Invoices().Add(new Invoices.InvoiceMappingClass { QBID = "7" }));
+
+                Assert.Equal(unreadable, File.ReadAllText(dir + "WooProducts.xml"));
+                Assert.Equal(unreadable, File.ReadAllText(dir + "Invoices.xml"));
+            }
+            finally
+            {
+                File.Delete(dir + "WooProducts.xml");
+                File.Delete(dir + "Invoices.xml");
             }
         }
 

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using NorroRo.Api;
 using QuickBooksSync;
+using QuickBooksSync.Norroro;
 using Xunit;
 using static Tests.StandIns;
 
@@ -105,7 +106,8 @@ namespace Tests
             foreach (ListViewItem row in list.Items)
                 row.Checked = true;
             string[] statuses = null;
-            When(() => OpenForm<dlgSyncProgess>() != null && Find<Label>(OpenForm<dlgSyncProgess>(), "lblTitleExporting").Text == "Completed", () =>
+            var deadline = DateTime.Now.AddMinutes(1);
+            When(() => OpenForm<dlgSyncProgess>() != null && (Find<Label>(OpenForm<dlgSyncProgess>(), "lblTitleExporting").Text == "Completed" || DateTime.Now > deadline), () =>
             {
                 var dialog = OpenForm<dlgSyncProgess>();
                 statuses = Rows(Find<ListView>(dialog, "ListProgress"), 4);
@@ -146,6 +148,32 @@ namespace Tests
                 Assert.Contains(" Invoice No: 1001 ... DONE.", lines);
                 Assert.Contains(" Invoice No: 1002 ... DONE.", lines);
                 Assert.Equal(2, lines.Count(x => x == " - Invoice already imported"));
+            }
+        }
+
+        [Fact]
+        public void ImportGoesPastAnInvoiceWithNoRowAndKeepsDoneOneWhoseNumberIsNotWrittenBack()
+        {
+            using (new StandIns(
+                Entity("Account", 104, ("Phone", "03 6200 0000")),
+                Entity("Invoice", 604, ("AccountID", 104), ("InvoiceDateTime", new DateTime(2026, 11, 20)), ("InvoiceNumber", "1004"), ("InvoiceTotal", 10m)),
+                Entity("BillingItem", 790, ("Type", 3), ("ItemName", "Travel"), ("Quantity", 1m), ("TotalAmount", 10m), ("InvoiceID", 699), ("LineItemID", 1))))
+            using (var form = ShowMainForm(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)))
+            {
+                var log = Application.StartupPath + "/SyncLogs/Sync(" + DateTime.Today.ToString("MM-dd-yyyy") + ").txt";
+                File.Delete(log);
+                // 1001 is no longer in the service when its number is written back; 1004's account
+                // has no name, so the dialog cannot list it.
+                var list = Find<ListView>(form, "lvInvoices");
+                ((Transaction)list.Items[0].Tag).Invoice.id = 699;
+                Assert.Equal("1004", list.Items[2].Text);
+
+                Assert.Equal(new[] { "Done", "Done" }, Import(form));
+
+                var lines = File.ReadAllLines(log);
+                Assert.Contains(" Invoice No: 1001 ... DONE.", lines);
+                Assert.Contains(lines, x => x.StartsWith(" - Invoice number not written back: "));
+                Assert.Single(lines, " Invoice No: 1004 ... Failed.");
             }
         }
     }

@@ -149,6 +149,7 @@ namespace QuickBooksSync
                 catch (Exception)
                     {
                     }
+                client.Dispose();
                 var version = File.ReadAllText(path);
                 try
                     {
@@ -159,10 +160,9 @@ namespace QuickBooksSync
                     }
 
                 var currentVersion = Assembly.GetExecutingAssembly().GetName().Version;
-                int currentInt = currentVersion.ToString().Split('.').Sum(x => int.Parse(x));
-                int newVersionInt = version.Split('.').Sum(x => int.Parse(x));
+                var newVersion = Version.Parse(version);
 
-                if (currentInt < newVersionInt)
+                if (currentVersion < newVersion)
                     {
                     Logs.Log.Add("Download new version " + version);
                     if ((needToShow && MessageBox.Show($"A new version of the App(v{version}) is available.\nWould you like to download and install it?",
@@ -342,11 +342,12 @@ namespace QuickBooksSync
                 restAPI.AuthorizedHeader = false;
                 product.stock_quantity = newQty;
                 await wc.Product.Update(product.id.Value, product);
+                return true;
             }
             catch (Exception ex)
                 {
                 var msg = ex.Message;
-                
+                Logs.Log.Add(ex);
                 }
             return false;
         }
@@ -368,7 +369,7 @@ namespace QuickBooksSync
                 List<Order> returnList = new List<Order>();
                 bool continueLoopMore = true;
                 int page = 1;
-                var toDateStr = toDate.ToString("yyyy-MM-dd") + "T23:23:59";
+                var toDateStr = toDate.ToString("yyyy-MM-dd") + "T23:59:59";
                 var fromDateStr = fromDate.ToString("yyyy-MM-dd") + "T00:00:01";
                 while (continueLoopMore)
                     {
@@ -509,7 +510,7 @@ namespace QuickBooksSync
                 List<Order> returnList = new List<Order>();
                 bool continueLoopMore = true;
                 int page = 1;
-                var toDateStr = toDate.ToString("yyyy-MM-dd") + "T23:23:59";
+                var toDateStr = toDate.ToString("yyyy-MM-dd") + "T23:59:59";
                 var fromDateStr = fromDate.ToString("yyyy-MM-dd") + "T00:00:01";
                 while (continueLoopMore)
                     {

@@ -38,26 +38,27 @@ namespace QuickBooksSync
                 String fileName = AppDomain.CurrentDomain.BaseDirectory + "Settings\\Invoices.xml";
                 if (!File.Exists(fileName))
                 {
-                    // A new empty file has no root element; the next load will throw, the
-                    // exception is logged and the list starts empty.
+                    // The new file is empty, and an empty file is not loaded: the list starts
+                    // empty.
                     File.Create(fileName).Close();
                 }
-                else
+                else if (new FileInfo(fileName).Length > 0)
                 {
                     XDocument doc = XDocument.Load(fileName);
                     System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(InvoiceMapping));
-                    XmlTextReader reader = new XmlTextReader(fileName);
-                    reader.DtdProcessing = DtdProcessing.Prohibit;
-                    // If deserialization throws, the exception is logged and the item is still
-                    // appended to the fresh empty mapping, so saving then overwrites the
-                    // unreadable file with only this one entry.
-                    InvoiceMappingObj = (InvoiceMapping)serializer.Deserialize(reader);
-                    reader.Close();
+                    using (XmlTextReader reader = new XmlTextReader(fileName))
+                    {
+                        reader.DtdProcessing = DtdProcessing.Prohibit;
+                        // If deserialization throws, the exception is logged and passed on, so
+                        // the unreadable file is not overwritten.
+                        InvoiceMappingObj = (InvoiceMapping)serializer.Deserialize(reader);
+                    }
                 }
             }
             catch (Exception ex)
             {
                 Logs.Log.Add(ex);
+                throw;
             }
 
 
@@ -107,15 +108,16 @@ namespace QuickBooksSync
                 {
                     XDocument doc = XDocument.Load(fileName);
                     System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(InvoiceMapping));
-                    XmlTextReader reader = new XmlTextReader(fileName);
-                    reader.DtdProcessing = DtdProcessing.Prohibit;
-                    InvoiceMappingObj = (InvoiceMapping)serializer.Deserialize(reader);
-                    reader.Close();
+                    using (XmlTextReader reader = new XmlTextReader(fileName))
+                    {
+                        reader.DtdProcessing = DtdProcessing.Prohibit;
+                        InvoiceMappingObj = (InvoiceMapping)serializer.Deserialize(reader);
+                    }
                 }
             }
             catch
             {
-                InvoiceMappingObj = new InvoiceMapping();
+                InvoiceMappingObj = new InvoiceMapping() { ItemMap = null };
             }
             if (InvoiceMappingObj.ItemMap == null)
             {
@@ -173,6 +175,7 @@ namespace QuickBooksSync
             catch (Exception ex)
             {
                 Logs.Log.Add(ex);
+                throw;
             }
         }
 

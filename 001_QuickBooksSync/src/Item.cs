@@ -21,8 +21,8 @@ namespace QuickBooksSync
         }
 
         /// <summary>
-        /// The numeric values are part of the data: ItemMapping stores the name text but its reader
-        /// assigns value 0, Inventory.
+        /// The numeric values are part of the data: ItemMapping stores the name text and reads it
+        /// back, and a row without a known one gets value 0, Inventory.
         /// </summary>
         public enum ItemType
         {

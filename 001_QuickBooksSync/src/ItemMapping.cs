@@ -43,9 +43,9 @@ namespace QuickBooksSync
                         {
                             String ItemName = nodes[i]["ItemName"] != null ? nodes[i]["ItemName"].InnerText : "";
                             String ItemQB = nodes[i]["ItemQB"] != null ? nodes[i]["ItemQB"].InnerText : "";
-                            // The stored ItemType text is not read; every loaded mapping gets the
-                            // first enum value, Inventory.
-                            Item.ItemType ItemType = 0;
+                            // The stored ItemType text is read back; a row without a known one
+                            // gets the first enum value, Inventory.
+                            Enum.TryParse(nodes[i]["ItemType"]?.InnerText, out Item.ItemType ItemType);
                             ItemMapping itm = new ItemMapping();
                             itm.ItemName = ItemName;
                             itm.ItemQB = ItemQB;
@@ -126,19 +126,20 @@ namespace QuickBooksSync
                         Logs.Log.Add(ex2);
                     }
                 }
+                else Logs.Log.Add(ex);
             }
         }
 
         /// <summary>
         /// Updates the first row whose ItemName matches exactly (case-sensitive), otherwise inserts
-        /// a new row. If the file is missing, ReadAllText throws, the error is logged and nothing
-        /// is inserted.
+        /// a new row. If the file is missing, Insert creates it with this row.
         /// </summary>
         public void Save()
         {
             try
             {
                 String filePath = AppDomain.CurrentDomain.BaseDirectory + "Mapping\\ItemMapping.xml";
+                if (!File.Exists(filePath)) { this.Insert(); return; }
                 String xmlString = File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "Mapping\\ItemMapping.xml");
                 var xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(xmlString);

@@ -36,9 +36,9 @@ namespace QuickBooksSync
 
             var msgSet = QBSessionManager.DoRequests(reqSet);
 
-            // Only the first response, the modify, is checked. The void's own status is not part
-            // of the return value.
-            return msgSet.ResponseList.GetAt(0).StatusCode == 0;
+            // The second response, the void's own, tells whether the invoice was voided; the
+            // modify before it only marks the invoice.
+            return msgSet.ResponseList.GetAt(1).StatusCode == 0;
         }
 
         public static void ResetItemLineForVoidInvoices(ref IInvoiceMod mod, IInvoiceRet ret)
@@ -294,9 +294,10 @@ namespace QuickBooksSync
             }
             catch (Exception er)
             {
+                Logs.Log.Add(er);
             }
             // Both a failed response and an exception return null. Only the failed response sends
-            // an email.
+            // an email; the exception is logged.
             return null;
         }
         public static bool AddPayment(IInvoiceRet ret, Order invoice)
@@ -821,7 +822,7 @@ namespace QuickBooksSync
             }
             catch (Exception er)
             {
-
+                Logs.Log.Add(er);
             }
         }
         public static IInvoiceRet GetInvoice(string refNumber)
@@ -989,9 +990,9 @@ namespace QuickBooksSync
                 {
                     for (int i = 0; i < lists.Count; i++)
                     {    
-                        // Invoices are keyed by RefNumber. A duplicate reference throws, ends the
-                        // loop in the catch block, and returns only the invoices added before it.
-                        invoices.Add(lists.GetAt(i).RefNumber.GetValue(), lists.GetAt(i));                        
+                        // Invoices are keyed by RefNumber. Of invoices that share a reference,
+                        // the last one is kept, and the loop goes on to the rest.
+                        invoices[lists.GetAt(i).RefNumber.GetValue()] = lists.GetAt(i);
                     }
                 }
             }

@@ -38,26 +38,27 @@ namespace QuickBooksSync
                 String fileName = AppDomain.CurrentDomain.BaseDirectory + "Settings\\WooProducts.xml";
                 if (!File.Exists(fileName))
                 {
-                    // The new file is empty; the next load throws on the missing root, the
-                    // exception is logged and the list starts empty.
+                    // The new file is empty, and an empty file is not loaded: the list starts
+                    // empty.
                     File.Create(fileName).Close();
                 }
-                else
+                else if (new FileInfo(fileName).Length > 0)
                 {
                     XDocument doc = XDocument.Load(fileName);
                     System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(WooProductMapping));
-                    XmlTextReader reader = new XmlTextReader(fileName);
-                    reader.DtdProcessing = DtdProcessing.Prohibit;
-                    // When this throws, the error is logged and the new item is added to an empty
-                    // list, so the following save replaces the unreadable file with just this
-                    // product.
-                    WooProductMappingObj = (WooProductMapping)serializer.Deserialize(reader);
-                    reader.Close();
+                    using (XmlTextReader reader = new XmlTextReader(fileName))
+                    {
+                        reader.DtdProcessing = DtdProcessing.Prohibit;
+                        // When this throws, the error is logged and passed on, so the unreadable
+                        // file is not replaced.
+                        WooProductMappingObj = (WooProductMapping)serializer.Deserialize(reader);
+                    }
                 }
             }
             catch (Exception ex)
             {
                 Logs.Log.Add(ex);
+                throw;
             }
 
 
@@ -102,10 +103,11 @@ namespace QuickBooksSync
                 {
                     XDocument doc = XDocument.Load(fileName);
                     System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(WooProductMapping));
-                    XmlTextReader reader = new XmlTextReader(fileName);
-                    reader.DtdProcessing = DtdProcessing.Prohibit;
-                    WooProductMappingObj = (WooProductMapping)serializer.Deserialize(reader);
-                    reader.Close();
+                    using (XmlTextReader reader = new XmlTextReader(fileName))
+                    {
+                        reader.DtdProcessing = DtdProcessing.Prohibit;
+                        WooProductMappingObj = (WooProductMapping)serializer.Deserialize(reader);
+                    }
                 }
             }
             catch (Exception ex)
@@ -159,6 +161,7 @@ namespace QuickBooksSync
             catch (Exception ex)
             {
                 Logs.Log.Add(ex);
+                throw;
             }
         }
 

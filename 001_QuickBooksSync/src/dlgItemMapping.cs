@@ -125,12 +125,12 @@ namespace QuickBooksSync
             Item itm = Constants.ListItemRet.Find(p => p.ItemName == ItemName);
             if (itm != null)
             {
-                ItemMapping mapping = new ItemMapping() { ItemName = SItem, ItemQB = ddlQBItem.Text, ItemType = Item.ItemType.Inventory };
+                ItemMapping mapping = new ItemMapping() { ItemName = SItem, ItemQB = ItemName, ItemType = Item.ItemType.Inventory };
                 // The mapping is saved before DialogResult is set, so the dialog closes only after
                 // this call returns.
                 mapping.Insert();
                 // Holds the chosen name for the caller once the result is OK.
-                QBItemName = ddlQBItem.Text;
+                QBItemName = ItemName;
                 DialogResult = DialogResult.OK;
             }
             else

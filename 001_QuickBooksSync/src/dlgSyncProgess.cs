@@ -252,7 +252,18 @@ namespace QuickBooksSync
                                 // accounting package before being sent back, so the source record
                                 // ends up carrying that number.
                                 _OrderImporting.Invoice.InvoiceNumber = sequenceNo;
-                                controller.UpdateInvoiceNumber(_OrderImporting.Invoice);
+                                try
+                                {
+                                    controller.UpdateInvoiceNumber(_OrderImporting.Invoice);
+                                }
+                                catch (Exception ex)
+                                {
+                                    // The invoice is created all the same, so it stays Done; the
+                                    // log says that its number did not reach the service.
+                                    sw.WriteLine(" - Invoice number not written back: " + ex.Message);
+                                    Log.Add(ex);
+                                    return;
+                                }
 
                                 // Only invoices that were created and had their number written
                                 // back are collected here.
@@ -283,8 +294,9 @@ namespace QuickBooksSync
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Log.Add(ex);
                 }
                 finally
                 {
@@ -308,8 +320,8 @@ namespace QuickBooksSync
         int runIndex = 0;
         /// <summary>
         /// Drives the step sequence on the UI thread. runIndex is both the position in _ListOrder
-        /// and the row index in ListProgress, because SetTextPrgress adds exactly one row per
-        /// import, in the same order.
+        /// and the row index in ListProgress, because SetTextPrgress adds one row per import, in
+        /// the same order; once it fails to add one, the later rows stay "Importing".
         /// </summary>
         private void ExportWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -342,13 +354,14 @@ namespace QuickBooksSync
                             ListProgress.Items[runIndex].SubItems[4].Text = "Done";
                         else
                             ListProgress.Items[runIndex].SubItems[4].Text = "Failed";
-
-                        ++runIndex;
                     }
                     catch
                     {
 
                     }
+                    // Past the invoice even when it has no row to mark, or it would be imported
+                    // again and again.
+                    ++runIndex;
 
                     // When the last invoice finishes, _Completed is set back to true and View Logs
                     // is re-enabled.

@@ -50,7 +50,7 @@ namespace QuickBooksSync.Norroro
 
         public void UpdateInvoiceNumber(Invoice invoice)
         {
-            client.UpdateAsync(invoice);
+            client.UpdateAsync(invoice).GetAwaiter().GetResult();
         }
 
         public List<PickListValue> GetFields()
