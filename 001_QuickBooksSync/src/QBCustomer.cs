@@ -14,7 +14,7 @@ namespace QuickBooksSync
 
         private static ICustomerRetList Query()
         {
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             reqSet.AppendCustomerQueryRq();
             return (ICustomerRetList)QBSessionManager.DoRequests(reqSet).ResponseList.GetAt(0).Detail;
         }
@@ -52,7 +52,7 @@ namespace QuickBooksSync
         /// </summary>
         public static string Add(ref string msg, Account account)
         {
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             var add = reqSet.AppendCustomerAddRq();
             var name = Constants.GetString(account.AccountName + "", 41);
             add.Name.SetValue(name);

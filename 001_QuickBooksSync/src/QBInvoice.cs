@@ -16,7 +16,7 @@ namespace QuickBooksSync
     {
         public static bool Void(IInvoiceRet ret, Order order)
         {
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
             // create void note
@@ -89,7 +89,7 @@ namespace QuickBooksSync
                                 // Discount, shipping and MapPath lines are kept only as text, with
                                 // the amount formatted into the description. For example, 1234.5
                                 // becomes "Shipping - $1,234.50".
-                                orMod.InvoiceLineMod.Desc.SetValue(line.InvoiceLineRet.ItemRef.FullName.GetValue() + " - $" + line.InvoiceLineRet.Amount.GetValue().ToString("###,##0.00"));
+                                orMod.InvoiceLineMod.Desc.SetValue(line.InvoiceLineRet.ItemRef.FullName.GetValue() + " - $" + line.InvoiceLineRet.Amount.GetValue().ToString(Constants.cDOUBLE_FOMAT));
                             }
                             else
                             {
@@ -123,7 +123,7 @@ namespace QuickBooksSync
 
         public static bool UpdateStatus(IInvoiceRet ret, Order order, ref string msg, bool isUpdatedPOOnly = false)
         {
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
             var mod = reqSet.AppendInvoiceModRq();
@@ -203,7 +203,7 @@ namespace QuickBooksSync
         }
         public static bool AddCreditMemo(IInvoiceRet ret, Order order)
         {
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
             var addRq = reqSet.AppendCreditMemoAddRq();
@@ -241,7 +241,7 @@ namespace QuickBooksSync
         {
             try
             {
-                var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+                var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
                 reqSet.Attributes.OnError = ENRqOnError.roeContinue;
                 var inv_mod = reqSet.AppendInvoiceModRq();
                 inv_mod.TxnID.SetValue(ret.TxnID.GetValue());
@@ -302,7 +302,7 @@ namespace QuickBooksSync
         }
         public static bool AddPayment(IInvoiceRet ret, Order invoice)
         {
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
             var addRq = reqSet.AppendReceivePaymentAddRq();
@@ -448,7 +448,7 @@ namespace QuickBooksSync
 
 
             // create request for order 
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
             var lineItems = new List<Item>();
@@ -780,7 +780,7 @@ namespace QuickBooksSync
             {
                 if (spot.HasValue())
                 {
-                    var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+                    var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
                     reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
                     // Only positive prices are written, formatted like "$1234.50".
@@ -829,7 +829,7 @@ namespace QuickBooksSync
         {
             try
             {
-                var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+                var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
                 reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
                 var queryRq = reqSet.AppendInvoiceQueryRq();
@@ -960,7 +960,7 @@ namespace QuickBooksSync
             var invoices = new Dictionary<string, IInvoiceRet>();
             try
             {
-                var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+                var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
                 reqSet.Attributes.OnError = ENRqOnError.roeContinue;
 
                 var queryRq = reqSet.AppendInvoiceQueryRq();

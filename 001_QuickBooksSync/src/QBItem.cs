@@ -26,7 +26,7 @@ namespace QuickBooksSync
         /// </summary>
         public static List<Item> GetItems()
         {
-            var reqSet = QBSessionManager.CreateMsgSetRequest("AU", QBXmlMajorVersion, Constants.MINOR_VERSION);
+            var reqSet = QBSessionManager.CreateMsgSetRequest(Constants.cQBCountry, QBXmlMajorVersion, Constants.MINOR_VERSION);
             reqSet.AppendItemQueryRq();
             var response = XDocument.Parse(QBSessionManager.DoRequests(reqSet).ToXMLString()).Descendants("ItemQueryRs").First();
             var rs = (ItemQueryRs)new XmlSerializer(typeof(ItemQueryRs)).Deserialize(response.CreateReader());

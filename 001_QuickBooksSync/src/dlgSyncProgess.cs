@@ -137,7 +137,7 @@ namespace QuickBooksSync
 
                     // Cells follow the column order Order No, Date, Customer, Amount, Status. The
                     // amount is reformatted through double, so 1234.5 shows as "1,234.50".
-                    ListViewItem litem = new ListViewItem(new string[] { _OrderImporting.Invoice.InvoiceNumber.ToString(), _OrderImporting.Invoice.InvoiceDateTime.ToString(), Constants.GetWellFormatedName(_OrderCustomer.AccountName.ToString()), double.Parse(_OrderImporting.Invoice.InvoiceTotal.ToString()).ToString("###,##0.00"), "Importing" });
+                    ListViewItem litem = new ListViewItem(new string[] { _OrderImporting.Invoice.InvoiceNumber.ToString(), _OrderImporting.Invoice.InvoiceDateTime.ToString(), Constants.GetWellFormatedName(_OrderCustomer.AccountName.ToString()), double.Parse(_OrderImporting.Invoice.InvoiceTotal.ToString()).ToString(Constants.cDOUBLE_FOMAT), "Importing" });
                     ListProgress.Items.AddRange(new ListViewItem[] { litem });
 
                     lblTitleExporting.Text = "Importing...";
