@@ -316,7 +316,6 @@ namespace QuickBooksSync
                 }
             catch (Exception ex)
                 {
-                var msg = ex.Message;
                 if (useHeader)
                     returnList = LoadOrder(orderId, false);
                 else
@@ -346,7 +345,6 @@ namespace QuickBooksSync
             }
             catch (Exception ex)
                 {
-                var msg = ex.Message;
                 Logs.Log.Add(ex);
                 }
             return false;
@@ -629,14 +627,10 @@ namespace QuickBooksSync
                 else
                     throw;
                 }
-            var stopWatch = new System.Diagnostics.Stopwatch();
-            stopWatch.Start();
             Parallel.ForEach(returnList.Where(x => x.variations.Count > 0), new ParallelOptions { MaxDegreeOfParallelism = 4 }, line =>
             {
                 line.Variations = LoadProductVariations(line.id.Value, false);
             });
-            stopWatch.Stop();
-            double elapsed1 = stopWatch.Elapsed.TotalSeconds;
             return returnList;
             }
         private static Task<List<Product>> GetProducts(WCObject wc, Dictionary<string, string> parms)

@@ -221,7 +221,6 @@ namespace QuickBooksSync
                         string Msg = "";
                         try
                         {
-                            Msg = "";
                             // A duplicate is matched by invoice number. Returning here skips Add,
                             // but the finally block still disposes the log writer, and the row is
                             // marked Failed because _IsSuccess is false.
