@@ -7,7 +7,6 @@ using QuickBooksSync.Objects;
 using static QBHelpers.QBCommunication;
 using QuickBooksSync.Helpers;
 using NorroRo.Api;
-using Newtonsoft.Json;
 using WooCommerceNET.WooCommerce.v2;
 
 namespace QuickBooksSync
@@ -46,7 +45,7 @@ namespace QuickBooksSync
             // Without a configured void item this method adds nothing, and the caller's modify
             // request keeps the invoice lines as they are.
             if (String.IsNullOrEmpty(Constants.GeneralSettingService.Settings.VoidItem)) return;
-            bool isProcessShippingItem = false;
+            bool hasVoidItem = false;
             for(int i =0;i < ret.ORInvoiceLineRetList.Count; i++)
             {
                 IORInvoiceLineRet line = ret.ORInvoiceLineRetList.GetAt(i);
@@ -55,14 +54,14 @@ namespace QuickBooksSync
                     if (line.InvoiceLineRet.ItemRef.FullName.GetValue().ToLower() == Constants.GeneralSettingService.Settings.VoidItem.ToLower())
                     {
                         //already has void item
-                        isProcessShippingItem = true;
+                        hasVoidItem = true;
                         break;
                     }
                 }
             }
             // When the invoice already has a void item line, the lines are left unchanged. This
             // keeps a second cancel or refund from adding another void line.
-            if (!isProcessShippingItem)
+            if (!hasVoidItem)
             {
                 for (int i = 0; i < ret.ORInvoiceLineRetList.Count; i++)
                 {
@@ -110,12 +109,12 @@ namespace QuickBooksSync
                 }
                 // This void-item line is appended after all the existing lines, so it ends up last
                 // on the invoice.
-                var orR = mod.ORInvoiceLineModList.Append();
-                orR.InvoiceLineMod.TxnLineID.SetValue("-1");
+                var voidLine = mod.ORInvoiceLineModList.Append();
+                voidLine.InvoiceLineMod.TxnLineID.SetValue("-1");
 
-                orR.InvoiceLineMod.ItemRef.FullName.SetValue(Constants.GeneralSettingService.Settings.VoidItem);
+                voidLine.InvoiceLineMod.ItemRef.FullName.SetValue(Constants.GeneralSettingService.Settings.VoidItem);
                 // The new void-item line takes the whole subtotal.
-                orR.InvoiceLineMod.Amount.SetValue(ret.Subtotal.GetValue());
+                voidLine.InvoiceLineMod.Amount.SetValue(ret.Subtotal.GetValue());
 
             }
 
@@ -258,27 +257,27 @@ namespace QuickBooksSync
                         inv_mod.ORInvoiceLineModList.Append().InvoiceLineGroupMod.TxnLineID.SetValue(ret.ORInvoiceLineRetList.GetAt(i).InvoiceLineGroupRet.TxnLineID.GetValue());
                 }
 
-                var IInvoiceLineModList = inv_mod.ORInvoiceLineModList.Append();
-                IInvoiceLineModList.InvoiceLineMod.ItemRef.FullName.SetValue(Constants.GeneralSettingService.Settings.AdjustItem);
+                var adjustLine = inv_mod.ORInvoiceLineModList.Append();
+                adjustLine.InvoiceLineMod.ItemRef.FullName.SetValue(Constants.GeneralSettingService.Settings.AdjustItem);
                 // Tax on the adjustment line follows the invoice. If the invoice has any sales tax
                 // the line gets "GST", otherwise "FRE". The rate is rounded to 5 decimals in both
                 // cases.
                 if (ret.SalesTaxTotal != null && ret.SalesTaxTotal.GetValue() > 0)
                 {
-                    IInvoiceLineModList.InvoiceLineMod.SalesTaxCodeRef.FullName.SetValue("GST");
-                    IInvoiceLineModList.InvoiceLineMod.ORRatePriceLevel.Rate.SetValue(Math.Round(adjustAmount, 5));
+                    adjustLine.InvoiceLineMod.SalesTaxCodeRef.FullName.SetValue("GST");
+                    adjustLine.InvoiceLineMod.ORRatePriceLevel.Rate.SetValue(Math.Round(adjustAmount, 5));
                 }
                 else
                 {
-                    IInvoiceLineModList.InvoiceLineMod.SalesTaxCodeRef.FullName.SetValue("FRE");
-                    IInvoiceLineModList.InvoiceLineMod.ORRatePriceLevel.Rate.SetValue(Math.Round(adjustAmount, 5));
+                    adjustLine.InvoiceLineMod.SalesTaxCodeRef.FullName.SetValue("FRE");
+                    adjustLine.InvoiceLineMod.ORRatePriceLevel.Rate.SetValue(Math.Round(adjustAmount, 5));
 
                 }
-                IInvoiceLineModList.InvoiceLineMod.Desc.SetValue("Amount adjustment");
-                IInvoiceLineModList.InvoiceLineMod.TxnLineID.SetValue("-1");
+                adjustLine.InvoiceLineMod.Desc.SetValue("Amount adjustment");
+                adjustLine.InvoiceLineMod.TxnLineID.SetValue("-1");
 
                 //send to QB
-                var msgSet = QBHelpers.QBCommunication.QBSessionManager.DoRequests(reqSet);
+                var msgSet = QBSessionManager.DoRequests(reqSet);
 
                 var response = msgSet.ResponseList.GetAt(0);
 
@@ -358,7 +357,6 @@ namespace QuickBooksSync
 
             if (response.StatusCode == 0)
             {
-                var ret001 = (IReceivePaymentRet)msgSet.ResponseList.GetAt(0).Detail;
                 return true;
             }
             else
@@ -404,10 +402,10 @@ namespace QuickBooksSync
                     }
                     else
                     {
-                        QBCustomer cus_1 = Constants.ListCustomers.Find(x => x.CustomerName == name?.ToString());
-                        if (cus_1 != null)
+                        QBCustomer cusByName = Constants.ListCustomers.Find(x => x.CustomerName == name?.ToString());
+                        if (cusByName != null)
                         {
-                            custQBName = cus_1.FullName;
+                            custQBName = cusByName.FullName;
                         }
                         else
                         {
@@ -500,13 +498,13 @@ namespace QuickBooksSync
                     }
 
                     Item item = null;
-                    foreach (var ItemName in itemNames)
+                    foreach (var candidate in itemNames)
                     {
                         // line.ItemName is overwritten with each candidate in turn. After the loop
                         // it holds the last candidate tried, or the one that matched.
-                        line.ItemName = ItemName.Trim();
+                        line.ItemName = candidate.Trim();
 
-                        var checked_name = ItemName.Trim();
+                        var checked_name = candidate.Trim();
 
                         // Names are cut to 31 characters before matching against the accounting
                         // item list.
@@ -515,10 +513,10 @@ namespace QuickBooksSync
                         //this case as sub items
                         if (Constants.ListItemRet != null && Constants.ListItemRet.Count > 0)
                         {
-                            var QBItem = Constants.ListItemRet.Find(p => p.ItemName.ToLower() == checked_name.ToLower());
-                            if (QBItem != null)
+                            var qbItem = Constants.ListItemRet.Find(p => p.ItemName.ToLower() == checked_name.ToLower());
+                            if (qbItem != null)
                             {
-                                item = new Item() { LineId = line.id + "", ItemName = QBItem.ItemName.ToString(), ListID = QBItem.ListID, Type = QBItem.Type };
+                                item = new Item() { LineId = line.id + "", ItemName = qbItem.ItemName, ListID = qbItem.ListID, Type = qbItem.Type };
                                 break;
                             }
                         }
@@ -624,24 +622,24 @@ namespace QuickBooksSync
                     // A later line that contains "-" is dropped only when every dash-separated
                     // part splits into exactly three dot-separated pieces. For example,
                     // "a.b.c-d.e.f" is dropped, while "a-b" is kept.
-                    for (int i_1 = 1; i_1 < desc_parse.Count(); i_1++)
+                    for (int j = 1; j < desc_parse.Count(); j++)
                     {
                         //validate and detect url
-                        if (desc_parse[i_1].Contains("-")) {
+                        if (desc_parse[j].Contains("-")) {
 
                             //ensure case
                             var valid = true;
-                            var contruct = desc_parse[i_1].Trim().Split('-');
-                            foreach(var urls in contruct)
+                            var parts = desc_parse[j].Trim().Split('-');
+                            foreach(var part in parts)
                             {
-                                var scheme = urls.Split('.');
-                                if (scheme.Length != 3) valid = false;
+                                var pieces = part.Split('.');
+                                if (pieces.Length != 3) valid = false;
                             }
-                            if (!valid) desc += "\n" + desc_parse[i_1];
+                            if (!valid) desc += "\n" + desc_parse[j];
                         }
                         else
                         {
-                            desc += "\n" + desc_parse[i_1]; 
+                            desc += "\n" + desc_parse[j]; 
                         }
                     }
 
@@ -649,7 +647,6 @@ namespace QuickBooksSync
                     // resource's name is added to the description after that label.
                     if (!String.IsNullOrEmpty(Constants.GeneralSettingService.Settings.Discount) && line.TimeEntryID != null)
                     {
-                        var contains = JsonConvert.SerializeObject(line).Contains("30761496");
                         string res = norroRoController.GetResourceNameFromTimeEntry(line.TimeEntryID + "");
 
                         if(res != "")
@@ -712,7 +709,7 @@ namespace QuickBooksSync
 
 
             //stick with repsonse
-            var requests = QBHelpers.QBCommunication.QBSessionManager.DoRequests(reqSet);
+            var requests = QBSessionManager.DoRequests(reqSet);
             // The add request is appended last, so its response is read from the end of the list.
             // A null Detail there means the add failed, and the request and response XML are sent
             // by email and logged.
@@ -839,15 +836,12 @@ namespace QuickBooksSync
                 queryRq.IncludeLineItems.SetValue(true);
                 queryRq.IncludeLinkedTxns.SetValue(true);
 
-                var requests = QBHelpers.QBCommunication.QBSessionManager.DoRequests(reqSet);
-                var response = requests.ResponseList.GetAt(0);
-
+                var requests = QBSessionManager.DoRequests(reqSet);
                 IInvoiceRetList lists = (IInvoiceRetList)requests.ResponseList.GetAt(0).Detail;
 
                 if (lists != null)
                 {
-                    var ret = lists.GetAt(0);
-                    return (IInvoiceRet)lists.GetAt(0);
+                    return lists.GetAt(0);
                 }
             }
             catch (Exception er)
@@ -867,9 +861,9 @@ namespace QuickBooksSync
             var counter = 0;
             foreach(var key in lst.Keys)
             {
-                IInvoiceRet Inv = lst[key];
+                IInvoiceRet inv = lst[key];
 
-                var strSpotValue = GetSpotValueFromInvoiceLine(Inv);                    
+                var strSpotValue = GetSpotValueFromInvoiceLine(inv);                    
                 if (!String.IsNullOrEmpty(strSpotValue))
                 {
                     // The description's markup is stripped and each <br> becomes a newline before
@@ -879,9 +873,9 @@ namespace QuickBooksSync
                     spot.ExtractSpot();
                     // Invoices whose gold and silver fields already match are skipped, and counter
                     // counts only the invoices that were updated.
-                    if (spot.HasValue() && !IsInvoiceHasSpotValuesAssigned(Inv, spot))
+                    if (spot.HasValue() && !IsInvoiceHasSpotValuesAssigned(inv, spot))
                     {
-                        SetCustomFields(spot, Inv);                            
+                        SetCustomFields(spot, inv);                            
                         counter++;
                     }                                             
                 }                
@@ -981,9 +975,7 @@ namespace QuickBooksSync
                 queryRq.IncludeLineItems.SetValue(true);
 
 
-                var requests = QBHelpers.QBCommunication.QBSessionManager.DoRequests(reqSet);
-                var response = requests.ResponseList.GetAt(0);
-
+                var requests = QBSessionManager.DoRequests(reqSet);
                 IInvoiceRetList lists = (IInvoiceRetList)requests.ResponseList.GetAt(0).Detail;
 
                 if (lists != null)

@@ -42,8 +42,7 @@ namespace QuickBooksSync
             // This runs after InitializeComponent so Width and Height hold the designed size. Zero
             // ellipse sizes give square corners, so the form is clipped to a plain rectangle.
             Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 0, 0));
-            Image img2 = Image.FromStream(Constants.cAssembly.GetManifestResourceStream("QuickBooksSync.Images.logo.png"));
-            picLogo.Image = img2;
+            picLogo.Image = Image.FromStream(Constants.cAssembly.GetManifestResourceStream("QuickBooksSync.Images.logo.png"));
             this.SItem = SItem;
 
         }
@@ -92,7 +91,7 @@ namespace QuickBooksSync
 
         #endregion
 
-        private void frmLogin_Load(object sender, EventArgs e)
+        private void dlgItemMapping_Load(object sender, EventArgs e)
         {
             try
             {
@@ -119,18 +118,18 @@ namespace QuickBooksSync
                 MessageBox.Show("Please select Reckon item first.", "Norroro Reckon Desktop Sync", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            String ItemName = ddlQBItem.Text.Trim();
+            String itemName = ddlQBItem.Text.Trim();
             // Only an exact, case-sensitive match of the trimmed text against a loaded item is
             // accepted, so text typed into the combo box must name an existing item.
-            Item itm = Constants.ListItemRet.Find(p => p.ItemName == ItemName);
+            Item itm = Constants.ListItemRet.Find(p => p.ItemName == itemName);
             if (itm != null)
             {
-                ItemMapping mapping = new ItemMapping() { ItemName = SItem, ItemQB = ItemName, ItemType = Item.ItemType.Inventory };
+                ItemMapping mapping = new ItemMapping() { ItemName = SItem, ItemQB = itemName, ItemType = Item.ItemType.Inventory };
                 // The mapping is saved before DialogResult is set, so the dialog closes only after
                 // this call returns.
                 mapping.Insert();
                 // Holds the chosen name for the caller once the result is OK.
-                QBItemName = ItemName;
+                QBItemName = itemName;
                 DialogResult = DialogResult.OK;
             }
             else
@@ -434,7 +433,7 @@ namespace QuickBooksSync
             this.Name = "dlgItemMapping";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Settings";
-            this.Load += new EventHandler(this.frmLogin_Load);
+            this.Load += new EventHandler(this.dlgItemMapping_Load);
             ((ISupportInitialize)(this.picTopLeft)).EndInit();
             this.picTopLeft.ResumeLayout(false);
             ((ISupportInitialize)(this.picLogo)).EndInit();
