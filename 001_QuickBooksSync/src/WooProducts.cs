@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CactusControls;
 using System.IO;
-using System.Xml.Linq;
 using System.Xml;
 
 namespace QuickBooksSync
@@ -44,7 +43,6 @@ namespace QuickBooksSync
                 }
                 else if (new FileInfo(fileName).Length > 0)
                 {
-                    XDocument doc = XDocument.Load(fileName);
                     System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(WooProductMapping));
                     using (XmlTextReader reader = new XmlTextReader(fileName))
                     {
@@ -101,7 +99,6 @@ namespace QuickBooksSync
                 }
                 else
                 {
-                    XDocument doc = XDocument.Load(fileName);
                     System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(WooProductMapping));
                     using (XmlTextReader reader = new XmlTextReader(fileName))
                     {

@@ -160,10 +160,8 @@ namespace QuickBooksSync.Norroro
             {
                 if (Constants.GeneralSettingService.Settings.UseServiceName)
                 {
-                    string name = "";
-
                     // A null ItemName becomes an empty string.
-                    name = detail.ItemName?.ToString();
+                    string name = detail.ItemName?.ToString();
                     if (string.IsNullOrEmpty(name))
                     {
                         name = "";
