@@ -115,7 +115,7 @@ namespace QuickBooksSync
         {
             if (ddlQBItem.Text.Trim() == "")
             {
-                MessageBox.Show("Please select Reckon item first.", "Norroro Reckon Desktop Sync", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Please select Reckon item first.", Constants.cAPP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             String itemName = ddlQBItem.Text.Trim();
@@ -134,7 +134,7 @@ namespace QuickBooksSync
             }
             else
             {
-                MessageBox.Show(ddlQBItem.Text + " not found in QuickBooks. Please enter item again.", "Norroro Reckon Desktop Sync", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(ddlQBItem.Text + " not found in QuickBooks. Please enter item again.", Constants.cAPP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
         }
